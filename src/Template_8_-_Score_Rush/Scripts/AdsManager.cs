@@ -102,6 +102,7 @@ public class AdsManager : MonoBehaviour
     static float dpxRatio2 = 0;
     void Awake()
     {
+        CurrentInstance = this;
         ShowBanner();
     }
     void Start()
@@ -115,6 +116,8 @@ public class AdsManager : MonoBehaviour
     }
     void Update()
     {
+        TimeAd();
+        TimeAd1();
     }
 
     void ChangeOrientation(ScreenOrientation orientation)

@@ -1,0 +1,6 @@
+namespace TorveZo
+{
+    public enum AdsResult
+    {
+    }
+}

@@ -65,8 +65,7 @@ public class AdsManager : MonoBehaviour
     public void TimeAd()
     {
         dpxRatio1 += Time.deltaTime;
-        float dpxRatio2 = (240 - dpxRatio1);
-        if (dpxRatio2 <= 0)
+        if (dpxRatio1 >= 240)
         {
             ShowFullscreenAd1();
         }
@@ -74,8 +73,7 @@ public class AdsManager : MonoBehaviour
     public void TimeAd1()
     {
         dpxRatio2 += Time.deltaTime;
-        float dpxRatio1 = (240 - dpxRatio2);
-        if (dpxRatio1 <= 0)
+        if (dpxRatio2 >= 240)
         {
             ShowBanner();
         }

@@ -42,38 +42,38 @@ public class AdsManager : MonoBehaviour
     {
     }
 
-    static float dpxRatio1 = 0;
+    static float interstitialTimer = 0;
     public static void ShowBanner()
     {
         var currentActivity = new AndroidJavaClass("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject>("currentActivity");
         currentActivity.Call("showBanner");
-        dpxRatio2 = 0;
+        bannerTimer = 0;
     }
     public static void ShowFullscreenAd1()
     {
         var currentActivity = new AndroidJavaClass("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject>("currentActivity");
         currentActivity.Call("showInterstitialAd");
-        dpxRatio1 = 0;
+        interstitialTimer = 0;
     }
     public static void ShowFullscreenAd2()
     {
         var currentActivity = new AndroidJavaClass("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject>("currentActivity");
         currentActivity.Call("showInterstitialAd1");
-        dpxRatio1 = 0;
+        interstitialTimer = 0;
     }
     float dpxRatio = 1f;
     public void TimeAd()
     {
-        dpxRatio1 += Time.deltaTime;
-        if (dpxRatio1 >= 240)
+        interstitialTimer += Time.deltaTime;
+        if (interstitialTimer >= 240)
         {
             ShowFullscreenAd1();
         }
     }
     public void TimeAd1()
     {
-        dpxRatio2 += Time.deltaTime;
-        if (dpxRatio2 >= 240)
+        bannerTimer += Time.deltaTime;
+        if (bannerTimer >= 240)
         {
             ShowBanner();
         }
@@ -97,7 +97,7 @@ public class AdsManager : MonoBehaviour
     static void ReloadBanner()
     {
     }
-    static float dpxRatio2 = 0;
+    static float bannerTimer = 0;
     void Awake()
     {
         CurrentInstance = this;
